@@ -13,19 +13,19 @@ namespace SimSquatch
 			mf = cf;
 			InitializeComponent();
 		}		
-		public int mseCL = 0;
+		public int clickCount = 0;
 		FrmMain mf;
 
 		#region < Behavior Events >
 			private void formView_MouseClick(object sender, MouseEventArgs e)
 		{
-			mseCL += 1;
+			clickCount += 1;
 			// Screen coordinates, unlike e.Location, which is relative to this form.
 			Point point = Cursor.Position;
 			string data = point.ToString();
 
 			// The first click records the putter and the second the driver, then the form closes.
-			if (mseCL == 1)
+			if (clickCount == 1)
 			{
 				txtPutt.Text = data;
 				// Setting Value throws if the coordinate is outside -10000 to 10000.
@@ -38,7 +38,7 @@ namespace SimSquatch
 				txtType.Text = "Driver";
 			}
 
-			if (mseCL == 2)
+			if (clickCount == 2)
 			{
 				txtDriver.Text = data;
 				numDrX.Value = point.X;
@@ -48,7 +48,7 @@ namespace SimSquatch
 				mf.drX = point.X;
 				mf.drY = point.Y;
 				txtType.Text = "Putter";
-				mseCL = 0;
+				clickCount = 0;
 				this.Close();
 			}
 		}
