@@ -8,9 +8,9 @@ namespace SimSquatch
 	public partial class formView : Form
 	{
 
-		public formView(FrmMain cf)
+		public formView(FrmMain mainForm)
 		{
-			mf = cf;
+			mf = mainForm;
 			InitializeComponent();
 		}		
 		public int clickCount = 0;
